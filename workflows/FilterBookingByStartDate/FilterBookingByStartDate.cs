@@ -1,0 +1,6 @@
+namespace TourCoordinationAndReminderAutomation
+{
+    public class FilterBookingByStartDate : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TourCoordinationAndReminderAutomation
+{
+    public class FilterDataTable : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TourCoordinationAndReminderAutomation
+{
+    public class GeneratePDF : System.Activities.Activity
+    {
+    }
+}

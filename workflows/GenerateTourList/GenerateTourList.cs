@@ -1,0 +1,6 @@
+namespace TourCoordinationAndReminderAutomation
+{
+    public class GenerateTourList : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TourCoordinationAndReminderAutomation
+{
+    public class InputValidation : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TourCoordinationAndReminderAutomation
+{
+    public class LoadCustomerAndTourData : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TourCoordinationAndReminderAutomation
+{
+    public class LogAndShowMsg : System.Activities.Activity
+    {
+    }
+}

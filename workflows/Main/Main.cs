@@ -1,0 +1,6 @@
+namespace TourCoordinationAndReminderAutomation
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TourCoordinationAndReminderAutomation
+{
+    public class PdfAndEmail : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TourCoordinationAndReminderAutomation
+{
+    public class ReadExcelFile : System.Activities.Activity
+    {
+    }
+}
